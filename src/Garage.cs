@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class Garage : CustomUnitySingletonPersistent<Garage>
+{
+    public GameObject[] carsArray;
+    public int currentUpgrade;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class PersistentLocalSingleton<T> : CustomUnitySingletonPersistent<T> where T : MonoBehaviour, new()
+{
+    protected virtual void Start() { }
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class UpgradeLevel : MonoBehaviour
+{
+    public GameObject[] upgradeLevels;
+}
