@@ -18,6 +18,7 @@ public class Tests
     public void StartRunsEveryScript()
     {
         Assert.StartsWith("Loaded scene GameScene\nGoogle Analytics: UA-0000000-1\nMenu shown: False, level select: True\nCar angle: -0.6\n", output.ToString());
+        Assert.True(UserInterface.Instance.audioListener.enabled);
     }
 
     [Fact]
