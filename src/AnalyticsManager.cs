@@ -9,9 +9,9 @@ public class AnalyticsManager : PersistentLocalSingleton<AnalyticsManager>
     protected override void Start()
     {
 
-        CustomUnitySingletonPersistent<LocalDataManager>.Instance.localData.googleAnalyticsId = AnalyticsID;
-        Debug.Log("Google Analytics: " + CustomUnitySingletonPersistent<LocalDataManager>.Instance.localData.googleAnalyticsId);
-        GoogleAnalytics.SetTrackingId(CustomUnitySingletonPersistent<LocalDataManager>.Instance.localData.googleAnalyticsId);
+        LocalDataManager.Instance.localData.googleAnalyticsId = AnalyticsID;
+        Debug.Log("Google Analytics: " + LocalDataManager.Instance.localData.googleAnalyticsId);
+        GoogleAnalytics.SetTrackingId(LocalDataManager.Instance.localData.googleAnalyticsId);
     }
 
     public void Transaction(string productId, decimal amount, string currency, string iOSreceipt = null, string AndroidSignature = null)
